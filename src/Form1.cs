@@ -102,10 +102,9 @@ namespace CurveSplineWorksheet
                 }
 
                 Eng_Vector2D calcPt;
-                // The step of 0.001 gives about 1001 samples. Without rounding, float drift can
-                // make the last sample fall short of t = 1, so the curve may stop just before the
-                // last control point.
-                for (double t = 0; t <= 1; t += 0.001)
+                // The step of 0.001 gives 1001 samples. Rounding t to 8 places lets the last step
+                // reach 1, which float drift would otherwise skip.
+                for (double t = 0; Math.Round(t, 8) <= 1; t += 0.001)
                 {
                     switch(curveSelect)
                     {
@@ -192,14 +191,14 @@ namespace CurveSplineWorksheet
                 }
 
                 Eng_Vector2D calcPt;
-                for (double t = 0; t <= 1; t += 0.001)
+                for (double t = 0; Math.Round(t, 8) <= 1; t += 0.001)
                 {
                     calcPt = Calculator.CatmullRomSpline(t, points[0], points[1], points[2], points[3]);
                     g.DrawEllipse(pt, Convert.ToSingle(calcPt.X), Convert.ToSingle(calcPt.Y), 2, 2);
                 }
                 if (numberOfCurves > 1)
                 {
-                    for (double t = 0; t <= 1; t += 0.001)
+                    for (double t = 0; Math.Round(t, 8) <= 1; t += 0.001)
                     {
                         calcPt = Calculator.CatmullRomSpline(t, points[1], points[2], points[3], points[4]);
                         g.DrawEllipse(pt, Convert.ToSingle(calcPt.X), Convert.ToSingle(calcPt.Y), 2, 2);
@@ -265,6 +264,7 @@ namespace CurveSplineWorksheet
             // gets the warning and nothing is drawn.
             if (altPoints.Count >= 3)
             {
+                errorMessage = string.Empty;
                 int w = ALTB_Display.Size.Width;
                 int h = ALTB_Display.Size.Height;
 
@@ -293,9 +293,7 @@ namespace CurveSplineWorksheet
             else
                 errorMessage = "Not enough points to draw a Bézier Curve";
 
-            // errorMessage is shared by all tabs and is only overwritten on failure here. After a
-            // successful draw, this label shows whatever the last handler stored, which may be an
-            // empty string.
+            // errorMessage is shared by all tabs, so a successful draw clears it above.
             ALTB_ErrMsg.Text = errorMessage;
         }
 

@@ -95,9 +95,9 @@ namespace CurveSplineWorksheet.Utilities
             return val;
         }
 
-        static int Factorial(int n)
+        static double Factorial(int n)
         {
-            int val;
+            double val;
             val = 1;
             while (n > 1)
             {
@@ -107,11 +107,11 @@ namespace CurveSplineWorksheet.Utilities
             return val;
         }
 
-        static int CFactorial(int n, int i)
+        static double CFactorial(int n, int i)
         {
-            // Exact integer division, since the binomial coefficient always divides evenly; for
-            // example n = 4, i = 2 gives 24 / (2 * 2) = 6.
-            int val = Factorial(n) / (Factorial(i) * Factorial(n - i));
+            // The binomial coefficient; for example n = 4, i = 2 gives 24 / (2 * 2) = 6. It is
+            // computed in double because the factorials overflow int from 13! on.
+            double val = Factorial(n) / (Factorial(i) * Factorial(n - i));
             return val;
         }
 
@@ -127,8 +127,6 @@ namespace CurveSplineWorksheet.Utilities
             Eng_Vector2D val = new Eng_Vector2D(0.0, 0.0);
             for (int i = 0; i <= n; i++)
             {
-                // Factorial overflows int beyond 12, so the binomial weights go wrong for lists of
-                // more than 13 points.
                 K = CFactorial(n, i) * Math.Pow(1 - t, n - i) * Math.Pow(t, i);
                 val += K * points[i];
             }

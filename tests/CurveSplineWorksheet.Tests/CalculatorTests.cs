@@ -58,5 +58,14 @@ namespace CurveSplineWorksheet.Tests
             AssertAt(8, 14, Calculator.Bezier(points, 0.5));
             AssertAt(16, 0, Calculator.Bezier(points, 1));
         }
+
+        [Fact]
+        public void BezierOfFourteenPointsOnALineStaysOnIt()
+        {
+            List<Eng_Vector2D> points = new List<Eng_Vector2D>();
+            for (int i = 0; i < 14; i++)
+                points.Add(V(10 * i, 5 * i));
+            AssertAt(65, 32.5, Calculator.Bezier(points, 0.5));
+        }
     }
 }

@@ -89,6 +89,15 @@ namespace CurveSplineWorksheet.Tests
             Assert.Equal("", Find("BC_ErrMsg").Text);
         }
 
+        // P1 lies on P0, so the curve speeds up to 9 pixels a step at its end; the last step must reach P2.
+        [Fact]
+        public void BezierDrawReachesTheLastPoint()
+        {
+            Set("BC_P0x", "-4000", "BC_P0y", "300", "BC_P1x", "-4000", "BC_P1y", "300", "BC_P2x", "500", "BC_P2y", "300");
+            Click("BC_Draw");
+            Assert.True(DrawnAt("BC_Display", 500, 300));
+        }
+
         [Fact]
         public void BezierDrawRefusesAnEmptyField()
         {
@@ -126,6 +135,20 @@ namespace CurveSplineWorksheet.Tests
             Assert.True(DrawnAt("CMR_Display", 400, 50));
             Assert.Equal(second, DrawnAt("CMR_Display", 600, 325));
             Assert.Equal("", Find("CMR_ErrMsg").Text);
+        }
+
+        // The far point beyond the end gives a tangent of 10000 pixels there; the last step must reach the end.
+        [Theory]
+        [InlineData("CMR_CurveSelect1", "300", "300", "500", "300", "300", "20300", "0", "0", 500, 300)]
+        [InlineData("CMR_CurveSelect2", "300", "100", "500", "100", "500", "400", "500", "20100", 500, 400)]
+        public void SplineDrawReachesTheEndOfTheLastSegment(string option, string p1x, string p1y, string p2x, string p2y,
+            string p3x, string p3y, string p4x, string p4y, int endX, int endY)
+        {
+            Set("CMR_P0x", "100", "CMR_P0y", "100", "CMR_P1x", p1x, "CMR_P1y", p1y, "CMR_P2x", p2x, "CMR_P2y", p2y,
+                "CMR_P3x", p3x, "CMR_P3y", p3y, "CMR_P4x", p4x, "CMR_P4y", p4y);
+            ((RadioButton)Find(option)).Checked = true;
+            Click("CMR_Draw");
+            Assert.True(DrawnAt("CMR_Display", endX, endY));
         }
 
         [Fact]
@@ -179,6 +202,15 @@ namespace CurveSplineWorksheet.Tests
             AddPoints("100", "100", "300", "500", "500", "100");
             Click("drawAltCurveBtn");
             Assert.True(DrawnAt("ALTB_Display", 300, 300));
+            Assert.Equal("", Find("ALTB_ErrMsg").Text);
+        }
+
+        [Fact]
+        public void AlternateDrawClearsAMessageLeftByAnotherTab()
+        {
+            AddPoints("100", "100", "300", "500", "500", "100");
+            Click("BC_Draw");
+            Click("drawAltCurveBtn");
             Assert.Equal("", Find("ALTB_ErrMsg").Text);
         }
 
