@@ -117,6 +117,7 @@ namespace CurveSplineWorksheet
                     }
                     g.DrawEllipse(pt, Convert.ToSingle(calcPt.X), Convert.ToSingle(calcPt.Y), 2, 2);
                 }              
+                g.Dispose();
             }
             BC_ErrMsg.Text = errorMessage;
 
@@ -204,6 +205,7 @@ namespace CurveSplineWorksheet
                         g.DrawEllipse(pt, Convert.ToSingle(calcPt.X), Convert.ToSingle(calcPt.Y), 2, 2);
                     }
                 }
+                g.Dispose();
             }
             CMR_ErrMsg.Text = errorMessage;
 
@@ -289,6 +291,7 @@ namespace CurveSplineWorksheet
                     calcPt = Calculator.Bezier(altPoints, t);
                     g.DrawEllipse(pt, Convert.ToSingle(calcPt.X), Convert.ToSingle(calcPt.Y), 2, 2);
                 }
+                g.Dispose();
             }
             else
                 errorMessage = "Not enough points to draw a Bézier Curve";
