@@ -11,8 +11,8 @@ namespace CurveSplineWorksheet
     {
         Font font = new Font("Courier New", 12);
 
-        Pen px = new Pen(Brushes.Red);
-        Pen pt = new Pen(Brushes.Blue);
+        Pen pointPen = new Pen(Brushes.Red);
+        Pen curvePen = new Pen(Brushes.Blue);
 
         Graphics g;
 
@@ -96,7 +96,7 @@ namespace CurveSplineWorksheet
                     float py = Convert.ToSingle(point.Y);                    
                     // Points are plotted in raw pixel coordinates with y growing downward. Values
                     // outside about 964 by 576 fall off the display without any error.
-                    g.DrawEllipse(this.px, px, py, 4, 4);
+                    g.DrawEllipse(pointPen, px, py, 4, 4);
                     g.DrawString("P"+i.ToString(), font, Brushes.Black, px, py);
                     i++;
                 }
@@ -115,7 +115,7 @@ namespace CurveSplineWorksheet
                         default: calcPt = Calculator.QuarticBezier(t, points[0], points[1], points[2], points[3], points[4]);
                             break;
                     }
-                    g.DrawEllipse(pt, Convert.ToSingle(calcPt.X), Convert.ToSingle(calcPt.Y), 2, 2);
+                    g.DrawEllipse(curvePen, Convert.ToSingle(calcPt.X), Convert.ToSingle(calcPt.Y), 2, 2);
                 }              
                 g.Dispose();
             }
@@ -186,7 +186,7 @@ namespace CurveSplineWorksheet
                 {
                     float px = Convert.ToSingle(point.X);
                     float py = Convert.ToSingle(point.Y);
-                    g.DrawEllipse(this.px, px, py, 4, 4);
+                    g.DrawEllipse(pointPen, px, py, 4, 4);
                     g.DrawString("P" + i.ToString(), font, Brushes.Black, px, py);
                     i++;
                 }
@@ -195,14 +195,14 @@ namespace CurveSplineWorksheet
                 for (double t = 0; Math.Round(t, 8) <= 1; t += 0.001)
                 {
                     calcPt = Calculator.CatmullRomSpline(t, points[0], points[1], points[2], points[3]);
-                    g.DrawEllipse(pt, Convert.ToSingle(calcPt.X), Convert.ToSingle(calcPt.Y), 2, 2);
+                    g.DrawEllipse(curvePen, Convert.ToSingle(calcPt.X), Convert.ToSingle(calcPt.Y), 2, 2);
                 }
                 if (numberOfCurves > 1)
                 {
                     for (double t = 0; Math.Round(t, 8) <= 1; t += 0.001)
                     {
                         calcPt = Calculator.CatmullRomSpline(t, points[1], points[2], points[3], points[4]);
-                        g.DrawEllipse(pt, Convert.ToSingle(calcPt.X), Convert.ToSingle(calcPt.Y), 2, 2);
+                        g.DrawEllipse(curvePen, Convert.ToSingle(calcPt.X), Convert.ToSingle(calcPt.Y), 2, 2);
                     }
                 }
                 g.Dispose();
@@ -278,7 +278,7 @@ namespace CurveSplineWorksheet
                 {
                     float px = Convert.ToSingle(point.X);
                     float py = Convert.ToSingle(point.Y);
-                    g.DrawEllipse(this.px, px, py, 4, 4);
+                    g.DrawEllipse(pointPen, px, py, 4, 4);
                     g.DrawString("P" + i.ToString(), font, Brushes.Black, px, py);
                     i++;
                 }
@@ -289,7 +289,7 @@ namespace CurveSplineWorksheet
                 for (double t = 0; Math.Round(t, 8) <= 1; t += 0.001)
                 {
                     calcPt = Calculator.Bezier(altPoints, t);
-                    g.DrawEllipse(pt, Convert.ToSingle(calcPt.X), Convert.ToSingle(calcPt.Y), 2, 2);
+                    g.DrawEllipse(curvePen, Convert.ToSingle(calcPt.X), Convert.ToSingle(calcPt.Y), 2, 2);
                 }
                 g.Dispose();
             }
