@@ -39,8 +39,6 @@ namespace CurveSplineWorksheet
 
         private void BC_Draw_Click(object sender, EventArgs e)
         {
-            int w = BC_Display.Size.Width;
-            int h = BC_Display.Size.Height;
             // The value 1 means quadratic, 2 cubic and 3 quartic. It starts at 1 and is raised by
             // the radio buttons below, and the switch on it picks the formula.
             int curveSelect = 1;
@@ -267,8 +265,6 @@ namespace CurveSplineWorksheet
             if (altPoints.Count >= 3)
             {
                 errorMessage = string.Empty;
-                int w = ALTB_Display.Size.Width;
-                int h = ALTB_Display.Size.Height;
 
                 g = Graphics.FromHwnd(ALTB_Display.Handle);
                 g.Clear(System.Drawing.Color.White);

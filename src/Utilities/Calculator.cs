@@ -111,8 +111,7 @@ namespace CurveSplineWorksheet.Utilities
         {
             // The binomial coefficient; for example n = 4, i = 2 gives 24 / (2 * 2) = 6. It is
             // computed in double because the factorials overflow int from 13! on.
-            double val = Factorial(n) / (Factorial(i) * Factorial(n - i));
-            return val;
+            return Factorial(n) / (Factorial(i) * Factorial(n - i));
         }
 
 
